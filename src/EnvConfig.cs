@@ -60,9 +60,13 @@ namespace ui
             // and ClearSaveFileManagerList clears it without a null check.
             this.SaveFileManager.FileList = new List<string[]>();
 
-            // Init runs last and sets only scalar defaults. Title, the capture paths, QuickSave,
-            // Joypad.Enable and both name lists keep their language defaults (null, false or 0),
-            // and Select starts at 0.
+            // The host fills these lists through their getters, so they must exist as well.
+            this.Graphics.FullScreenModeList = new List<string>();
+            this.Sound.Source.MidiDeviceNameList = new List<string>();
+
+            // Init runs last and sets only scalar defaults. Title, the capture paths, QuickSave
+            // and Joypad.Enable keep their language defaults (null, false or 0), both name lists
+            // start empty, and Select starts at 0.
             this.Init();
         }
 

@@ -490,7 +490,6 @@ namespace ui
 			this.MovieCaptureShortcutButton.Name = "MovieCaptureShortcutButton";
 			this.MovieCaptureShortcutButton.Size = new System.Drawing.Size(119, 23);
 			this.MovieCaptureShortcutButton.TabIndex = 6;
-			this.MovieCaptureShortcutButton.UseVisualStyleBackColor = true;
 			// 
 			// MovieCaptureCommentLabel
 			// 
@@ -568,7 +567,6 @@ namespace ui
 			this.ScreenCaptureShortcutButton.Name = "ScreenCaptureShortcutButton";
 			this.ScreenCaptureShortcutButton.Size = new System.Drawing.Size(119, 23);
 			this.ScreenCaptureShortcutButton.TabIndex = 2;
-			this.ScreenCaptureShortcutButton.UseVisualStyleBackColor = true;
 			// 
 			// ScreenCaptureCommentLabel
 			// 

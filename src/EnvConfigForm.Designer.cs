@@ -375,7 +375,7 @@ namespace ui
             this.MovieCapturePathTextBox = new System.Windows.Forms.TextBox();
             this.MovieCapturePathLabel = new System.Windows.Forms.Label();
             this.MovieCaptureShortcutLabel = new System.Windows.Forms.Label();
-            this.MovieCaptureShortcutButton = new System.Windows.Forms.Button();
+            this.MovieCaptureShortcutButton = new ui.HotkeyButton();
             this.MovieCaptureCommentLabel = new System.Windows.Forms.Label();
             this.ScreenCaptureGroup = new System.Windows.Forms.GroupBox();
             this.ScreenCaptureConfigButton = new System.Windows.Forms.Button();
@@ -383,7 +383,7 @@ namespace ui
             this.ScreenCapturePathTextBox = new System.Windows.Forms.TextBox();
             this.ScreenCapturePathLabel = new System.Windows.Forms.Label();
             this.ScreenCaptureShortcutLabel = new System.Windows.Forms.Label();
-            this.ScreenCaptureShortcutButton = new System.Windows.Forms.Button();
+            this.ScreenCaptureShortcutButton = new ui.HotkeyButton();
             this.ScreenCaptureCommentLabel = new System.Windows.Forms.Label();
             this.QuickSaveGroup = new System.Windows.Forms.GroupBox();
             this.EnableQuickSaveCheckBox = new System.Windows.Forms.CheckBox();

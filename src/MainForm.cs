@@ -486,6 +486,9 @@ namespace ui
 			this.Drive2List.SelectedIndexChanged+=new EventHandler(Drive2List_Select);
 			Drive1List.Enabled=false;
 			Drive2List.Enabled=false;
+			// Both lists start with no selection.
+			Tool.Drive1Select=-1;
+			Tool.Drive2Select=-1;
 			DriveTool.ImageList=DriveStatusImageList;
 			MainStatus.ImageList=StatusImageList;
 			SetDriveStatusImage(0, EGGLIB_UI_DRIVESTATUS.Inactive);
@@ -507,8 +510,6 @@ namespace ui
 			Game.Height=400;
 			Game.Ratio=1.0f;
 			Size(640, 400);
-			// The save file manager stays hidden unless something sets it visible again.
-			SaveFileManagerMenuItem.Visible=false;
 		}
 		
 		public void PressPrintScreenKey()
@@ -1290,6 +1291,243 @@ namespace ui
 			IntPtr handle;
 			handle=Handle;
 			Module1.PostMessageA((HWND__*)handle.ToPointer(), 18u, 0u, 0);
+		}
+		
+		private void FullScreenMenuItem_Click(object sender, EventArgs e)
+		{
+			if(!IsFullScreen())
+			{
+				CheckFullScreenMenu();
+				FullScreen();
+				UI.PostCommand(EGGLIB_UI_COMMAND.FullScreen, 0);
+			}
+		}
+		
+		private void WindowVGAMenuItem_Click(object sender, EventArgs e)
+		{
+			bool fullScreen = IsFullScreen();
+			CheckWindowVGAMenu();
+			ChangeWindow(fullScreen, 1.0f);
+		}
+		
+		private void WindowSVGAMenuItem_Click(object sender, EventArgs e)
+		{
+			bool fullScreen = IsFullScreen();
+			CheckWindowSVGAMenu();
+			ChangeWindow(fullScreen, 1.25f);
+		}
+		
+		private void WindowXGAMenuItem_Click(object sender, EventArgs e)
+		{
+			bool fullScreen = IsFullScreen();
+			CheckWindowXGAMenu();
+			ChangeWindow(fullScreen, 1.6f);
+		}
+		
+		/// <summary>
+		/// Called after the Check…Menu of the chosen size; fullScreen is the mode before it.
+		/// </summary>
+		private void ChangeWindow(bool fullScreen, float ratio)
+		{
+			Game.Ratio=ratio;
+			if(fullScreen)
+			{
+				Window();
+			}
+			Size((int)((double)Game.Ratio * Game.Width), (int)((double)Game.Ratio * Game.Height));
+			UI.PostCommand(EGGLIB_UI_COMMAND.Window, (int)WindowType());
+		}
+		
+		private void Move(object sender, EventArgs e)
+		{
+			// Window() puts the form back here.
+			if(!IsFullScreen())
+			{
+				_Window.Location=Location;
+			}
+		}
+		
+		private void ClientSizeChanged(object sender, EventArgs e)
+		{
+			UI.PostCommand(EGGLIB_UI_COMMAND.GameViewMoved, 0);
+		}
+		
+		private void FrameAutoMenuItem_Click(object sender, EventArgs e)
+		{
+			CheckFrameAutoMenu();
+			UI.PostCommand(EGGLIB_UI_COMMAND.Frame, (int)Frame());
+		}
+		
+		private void FrameLowMenuItem_Click(object sender, EventArgs e)
+		{
+			CheckFrameLowMenu();
+			UI.PostCommand(EGGLIB_UI_COMMAND.Frame, (int)Frame());
+		}
+		
+		private void FrameMiddleMenuItem_Click(object sender, EventArgs e)
+		{
+			CheckFrameMiddleMenu();
+			UI.PostCommand(EGGLIB_UI_COMMAND.Frame, (int)Frame());
+		}
+		
+		private void FrameHighMenuItem_Click(object sender, EventArgs e)
+		{
+			CheckFrameHighMenu();
+			UI.PostCommand(EGGLIB_UI_COMMAND.Frame, (int)Frame());
+		}
+		
+		private void EnvConfigMenuItem_Click(object sender, EventArgs e)
+		{
+			Config=new EnvConfigForm();
+			try
+			{
+				Config.ShowDialog(this);
+			}
+			finally
+			{
+				Config.Dispose();
+				Config=null;
+			}
+		}
+		
+		private void SaveFileManagerMenuItem_Click(object sender, EventArgs e)
+		{
+			Manager=new SFManagerForm();
+			try
+			{
+				Manager.ShowDialog(this);
+				if(Manager.RequestReset())
+				{
+					UI.PostCommand(EGGLIB_UI_COMMAND.ResetSaveFileTable, 0);
+				}
+			}
+			finally
+			{
+				Manager.Dispose();
+				Manager=null;
+			}
+		}
+		
+		private void QuickSaveMenuItem_Click(object sender, EventArgs e)
+		{
+			int index = QuickSaveMenuItem.DropDownItems.IndexOf((ToolStripItem)sender);
+			UI.PostCommand(EGGLIB_UI_COMMAND.QuickSave, index);
+			string time = DateTime.Now.ToString("[yyyy/MM/dd HH:mm:ss]");
+			((ToolStripMenuItem)QuickSaveMenuItem.DropDownItems[index]).ShortcutKeyDisplayString=time;
+			ToolStripMenuItem loadItem = (ToolStripMenuItem)QuickLoadMenuItem.DropDownItems[index];
+			loadItem.ShortcutKeyDisplayString=time;
+			loadItem.Enabled=true;
+		}
+		
+		private void QuickLoadMenuItem_Click(object sender, EventArgs e)
+		{
+			UI.PostCommand(EGGLIB_UI_COMMAND.QuickLoad, QuickLoadMenuItem.DropDownItems.IndexOf((ToolStripItem)sender));
+		}
+		
+		/// <summary>
+		/// Puts every slot back to its empty state, as InitQuickMenu made it.
+		/// </summary>
+		public void ResetQuickMenu()
+		{
+			for(int i = 0; i < 10; i++)
+			{
+				((ToolStripMenuItem)QuickSaveMenuItem.DropDownItems[i]).ShortcutKeyDisplayString="[----/--/-- --:--:--]";
+				ToolStripMenuItem loadItem = (ToolStripMenuItem)QuickLoadMenuItem.DropDownItems[i];
+				loadItem.ShortcutKeyDisplayString="[----/--/-- --:--:--]";
+				loadItem.Enabled=false;
+			}
+		}
+		
+		private void RestartMenuItem_Click(object sender, EventArgs e)
+		{
+			UI.PostCommand(EGGLIB_UI_COMMAND.Restart, 0);
+		}
+		
+		private void PauseMenuItem_Click(object sender, EventArgs e)
+		{
+			SetStatus(EGGLIB_UI_STATUS_TYPE.Pause, Status.Pause ? EGGLIB_UI_STATUS.Inactive : EGGLIB_UI_STATUS.Active);
+			PauseMenuItem.Checked=Status.Pause;
+			UI.PostCommand(EGGLIB_UI_COMMAND.Pause, Status.Pause ? 1 : 0);
+		}
+		
+		private void MouseMenuItem_Click(object sender, EventArgs e)
+		{
+			MouseCursor.Capture=!MouseCursor.Capture;
+			MouseMenuItem.Checked=MouseCursor.Capture;
+			UI.PostCommand(EGGLIB_UI_COMMAND.Mouse, MouseCursor.Capture ? 1 : 0);
+		}
+		
+		private void Drive1List_Select(object sender, EventArgs e)
+		{
+			// SelectDrive sets Tool first, so a selection made by the host posts nothing.
+			if(Drive1List.SelectedIndex != Tool.Drive1Select)
+			{
+				Tool.Drive1Select=Drive1List.SelectedIndex;
+				UI.PostCommand(EGGLIB_UI_COMMAND.Drive1, Tool.Drive1Select);
+			}
+		}
+		
+		private void Drive2List_Select(object sender, EventArgs e)
+		{
+			if(Drive2List.SelectedIndex != Tool.Drive2Select)
+			{
+				Tool.Drive2Select=Drive2List.SelectedIndex;
+				UI.PostCommand(EGGLIB_UI_COMMAND.Drive2, Tool.Drive2Select);
+			}
+		}
+		
+		private void CapsStatus_Click(object sender, EventArgs e)
+		{
+			// The host toggles the key and answers through SetStatus.
+			UI.PostCommand(EGGLIB_UI_COMMAND.Caps, 0);
+		}
+		
+		private void KanaStatus_Click(object sender, EventArgs e)
+		{
+			UI.PostCommand(EGGLIB_UI_COMMAND.Kana, 0);
+		}
+		
+		private void MainForm_Activated(object sender, EventArgs e)
+		{
+			_Window.Active=true;
+			UpdateWindowPause();
+		}
+		
+		private void MainForm_Deactivate(object sender, EventArgs e)
+		{
+			_Window.Active=false;
+			UpdateWindowPause();
+		}
+		
+		private void MainMenu_Active(object sender, EventArgs e)
+		{
+			_Window.Menu=true;
+			UpdateWindowPause();
+		}
+		
+		private void MainMenu_Deactive(object sender, EventArgs e)
+		{
+			_Window.Menu=false;
+			UpdateWindowPause();
+		}
+		
+		/// <summary>
+		/// The game holds while the menu is open, or while the window is inactive unless
+		/// BackgroundRun is set.
+		/// </summary>
+		private void UpdateWindowPause()
+		{
+			bool pause = _Window.Menu || (!_Window.Active && !UI.Config.BackgroundRun());
+			if(pause != _Window.Pause)
+			{
+				_Window.Pause=pause;
+				UI.PostCommand(EGGLIB_UI_COMMAND.WindowPause, pause ? 1 : 0);
+			}
+		}
+		
+		private void MainForm_Closing(object sender, CancelEventArgs e)
+		{
+			ShowMouseCursor();
 		}
 		
 		protected override void Dispose(bool disposing)

@@ -317,6 +317,97 @@ namespace ui
             this.Close();
         }
 
+        // 選択中の行 (なければ null)
+        private ListViewItem SelectedItem()
+        {
+            if (this.FileListView.SelectedItems.Count == 0)
+            {
+                return null;
+            }
+            return this.FileListView.SelectedItems[0];
+        }
+
+        private void SetButton_Click(object sender, EventArgs e)
+        {
+            ListViewItem _item = this.SelectedItem();
+            if (_item == null)
+            {
+                return;
+            }
+            int _iNum = Int32.Parse(_item.Text);
+            UI.Config.SelectSaveFile((uint)_iNum);
+            UI.PostCommand(EGGLIB_UI_COMMAND.SelectSaveFile, _iNum);
+            this.Close();
+        }
+
+        private void FileListView_DoubleClick(object sender, EventArgs e)
+        {
+            ListViewItem _item = this.SelectedItem();
+            if (_item == null)
+            {
+                return;
+            }
+            ListViewItem.ListViewSubItem _comment = _item.SubItems[4];
+            string _strOld = _comment.Text;
+            this._Comment = new EditSFCommentForm(_item.Text, _comment);
+            try
+            {
+                this._Comment.ShowDialog(this);
+            }
+            finally
+            {
+                this._Comment.Dispose();
+                this._Comment = null;
+            }
+            // Only OK changes the subitem. The view rows stand in the stored list's order.
+            if (_comment.Text != _strOld)
+            {
+                UI.Config.SaveFileManagerList()[_item.Index][4] = _comment.Text;
+                UI.PostCommand(EGGLIB_UI_COMMAND.SaveFileComment, Int32.Parse(_item.Text));
+                this._RequestReset = true;
+            }
+        }
+
+        private void DeleteButton_Click(object sender, EventArgs e)
+        {
+            ListViewItem _item = this.SelectedItem();
+            if (_item == null)
+            {
+                return;
+            }
+            UI.Config.SaveFileManagerList().RemoveAt(_item.Index);
+            this.FileListView.Items.Remove(_item);
+            UI.PostCommand(EGGLIB_UI_COMMAND.DeleteSaveFile, Int32.Parse(_item.Text));
+            this._RequestReset = true;
+        }
+
+        private void CreateButton_Click(object sender, EventArgs e)
+        {
+            UI.PostCommand(EGGLIB_UI_COMMAND.CreateSaveFile, 0);
+            this._RequestReset = true;
+        }
+
+        private void ImportButton_Click(object sender, EventArgs e)
+        {
+            this.PostSelected(EGGLIB_UI_COMMAND.ImportSaveFile);
+        }
+
+        private void ExportButton_Click(object sender, EventArgs e)
+        {
+            this.PostSelected(EGGLIB_UI_COMMAND.ExportSaveFile);
+        }
+
+        // 選択中の行の番号でホストに依頼する
+        private void PostSelected(EGGLIB_UI_COMMAND command)
+        {
+            ListViewItem _item = this.SelectedItem();
+            if (_item != null)
+            {
+                UI.PostCommand(command, Int32.Parse(_item.Text));
+                this._RequestReset = true;
+            }
+        }
+
         #endregion
     }
 }
