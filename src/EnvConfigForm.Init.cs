@@ -69,11 +69,8 @@ namespace ui
 				JoypadSuccCheckBoxes[pad] = new CheckBox[12];
 				for (int i = 0; i < 12; i++)
 				{
-					string succ = ButtonNames[i].Replace("Button", "") + "SuccCheckBox";
-					if (i >= 4)
-					{
-						succ = ButtonNames[i] + "SuccCheckBox";
-					}
+					// "UpButton" has "UpSuccCheckBox", "Button1" has "Button1SuccCheckBox".
+					string succ = (i < 4 ? ButtonNames[i].Replace("Button", "") : ButtonNames[i]) + "SuccCheckBox";
 					KeyboardButtons[pad][i] = (Button)Field("Keyboard" + (pad + 1) + ButtonNames[i]);
 					KeyboardSuccCheckBoxes[pad][i] = (CheckBox)Field("Keyboard" + (pad + 1) + succ);
 					JoypadButtons[pad][i] = (Button)Field("Joypad" + (pad + 1) + ButtonNames[i]);
@@ -82,7 +79,6 @@ namespace ui
 					// The directions come from the pad's axes; only A to START take a button.
 					if (i >= 4)
 					{
-						JoypadButtons[pad][i].Tag = pad;
 						JoypadButtons[pad][i].Click += new EventHandler(PadButton_Click);
 					}
 				}
@@ -401,7 +397,13 @@ namespace ui
 		{
 			_KeyButton = null;
 			_PadButton = (Button)sender;
-			_PadNum = (uint)(int)_PadButton.Tag;
+			for (uint pad = 0; pad < 4; pad++)
+			{
+				if (Array.IndexOf(JoypadButtons[pad], _PadButton) >= 0)
+				{
+					_PadNum = pad;
+				}
+			}
 			_PadTimer.Start();
 		}
 
