@@ -549,7 +549,8 @@ namespace ui
 			Location=_Window.Location;
 			base.Size=_Window.Size;
 			MainMenu.Show();
-			if(DriveTool.Visible)
+			// FullScreen() hid the toolbar; only DisableDrive keeps it away.
+			if(DriveTool.Enabled)
 			{
 				DriveTool.Show();
 			}

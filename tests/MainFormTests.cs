@@ -69,6 +69,7 @@ public unsafe class MainFormTests : IDisposable
         Gui.Click(main, "WindowSVGAMenuItem");
         Assert.False(main.IsFullScreen());
         Assert.Equal(EGGLIB_UI_MENU_WINDOW_TYPE.SVGA, main.WindowType());
+        Assert.True(Gui.Get<ToolStrip>(main, "DriveTool").Visible);
         rect = ViewRect();
         Assert.Equal(800, rect.right - rect.left);
         Assert.Equal(500, rect.bottom - rect.top);
