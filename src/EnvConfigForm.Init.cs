@@ -326,46 +326,48 @@ namespace ui
 
 		#region 初期状態に戻す
 
-		private void ResetSystemButton_Click(object sender, EventArgs e)
+		// ページの表示を新しい EnvConfig の値に戻す (書き込みは OK か 適用 で)
+		private static void Reset(Action<EnvConfig> load)
 		{
 			using (EnvConfig config = new EnvConfig())
-				LoadSystem(config);
+			{
+				load(config);
+			}
+		}
+
+		private void ResetSystemButton_Click(object sender, EventArgs e)
+		{
+			Reset(LoadSystem);
 		}
 
 		private void ResetGraphicsButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadGraphics(config);
+			Reset(LoadGraphics);
 		}
 
 		private void ResetSoundButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadSound(config);
+			Reset(LoadSound);
 		}
 
 		private void ResetKeyboardButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadKeyboard(config);
+			Reset(LoadKeyboard);
 		}
 
 		private void ResetJoypadButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadJoypad(config);
+			Reset(LoadJoypad);
 		}
 
 		private void ResetMiscButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadMisc(config);
+			Reset(LoadMisc);
 		}
 
 		private void ResetTenkeyButton_Click(object sender, EventArgs e)
 		{
-			using (EnvConfig config = new EnvConfig())
-				LoadTenkey(config);
+			Reset(LoadTenkey);
 		}
 
 		#endregion
