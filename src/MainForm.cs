@@ -896,6 +896,8 @@ namespace ui
 			}
 		}
 		
+		private const string EmptyQuickTime = "[----/--/-- --:--:--]";
+		
 		private ToolStripMenuItem CreateQuickMenu(int index)
 		{
 			ToolStripMenuItem item;
@@ -903,7 +905,7 @@ namespace ui
 			item.DisplayStyle=ToolStripItemDisplayStyle.Text;
 			item.Text=string.Format("データ{0,2}", index);
 			// Placeholder timestamp shown until a slot holds data.
-			item.ShortcutKeyDisplayString="[----/--/-- --:--:--]";
+			item.ShortcutKeyDisplayString=EmptyQuickTime;
 			return item;
 		}
 		
@@ -1413,11 +1415,18 @@ namespace ui
 		{
 			int index = QuickSaveMenuItem.DropDownItems.IndexOf((ToolStripItem)sender);
 			UI.PostCommand(EGGLIB_UI_COMMAND.QuickSave, index);
-			string time = DateTime.Now.ToString("[yyyy/MM/dd HH:mm:ss]");
+			SetQuickSlot(index, DateTime.Now.ToString("[yyyy/MM/dd HH:mm:ss]"), true);
+		}
+		
+		/// <summary>
+		/// Shows the slot's save time on its save and load items; only a saved slot can load.
+		/// </summary>
+		private void SetQuickSlot(int index, string time, bool loadable)
+		{
 			((ToolStripMenuItem)QuickSaveMenuItem.DropDownItems[index]).ShortcutKeyDisplayString=time;
 			ToolStripMenuItem loadItem = (ToolStripMenuItem)QuickLoadMenuItem.DropDownItems[index];
 			loadItem.ShortcutKeyDisplayString=time;
-			loadItem.Enabled=true;
+			loadItem.Enabled=loadable;
 		}
 		
 		private void QuickLoadMenuItem_Click(object sender, EventArgs e)
@@ -1432,10 +1441,7 @@ namespace ui
 		{
 			for(int i = 0; i < 10; i++)
 			{
-				((ToolStripMenuItem)QuickSaveMenuItem.DropDownItems[i]).ShortcutKeyDisplayString="[----/--/-- --:--:--]";
-				ToolStripMenuItem loadItem = (ToolStripMenuItem)QuickLoadMenuItem.DropDownItems[i];
-				loadItem.ShortcutKeyDisplayString="[----/--/-- --:--:--]";
-				loadItem.Enabled=false;
+				SetQuickSlot(i, EmptyQuickTime, false);
 			}
 		}
 		
