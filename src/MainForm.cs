@@ -1084,8 +1084,8 @@ namespace ui
 		
 		public void SwapDrive()
 		{
-			// Adds the existing drive items again in reverse drive order, putting drive 2's group
-			// first on the toolbar.
+			// Takes the drive items off the toolbar and adds them again in reverse drive order,
+			// putting drive 2's group first.
 			ToolStripItem[] items = new ToolStripItem[7];
 			items[0]=Drive2Label;
 			items[1]=Drive2Status;
@@ -1094,6 +1094,10 @@ namespace ui
 			items[4]=Drive1Label;
 			items[5]=Drive1Status;
 			items[6]=Drive1List;
+			for(int i = 0; i < items.Length; i++)
+			{
+				DriveTool.Items.Remove(items[i]);
+			}
 			DriveTool.Items.AddRange(items);
 		}
 		

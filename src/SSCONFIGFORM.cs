@@ -415,9 +415,10 @@ public class SSConfigForm : Form
         _PngCompLevel = PngCmpLvTrackBar.Value;
         _JpegQuality = JpegQuoTrackBar.Value;
 
-        // Hides rather than closes, so the same instance keeps its values and can be shown again;
-        // callers read them through the getter overloads.
-        this.Hide();
+        // Setting DialogResult ends ShowDialog and hides the form without disposing it, so the
+        // same instance keeps its values and can be shown again; callers read them through the
+        // getter overloads.
+        this.DialogResult = DialogResult.OK;
     }
 
     /// <summary>
@@ -433,7 +434,7 @@ public class SSConfigForm : Form
         PngCompLevel(_PngCompLevel);
         JpegQuality(_JpegQuality);
 
-        this.Hide();
+        this.DialogResult = DialogResult.Cancel;
     }
 
     /// <summary>

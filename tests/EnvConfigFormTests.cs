@@ -289,12 +289,14 @@ public unsafe class EnvConfigFormTests : IDisposable
             Gui.Click(ss, "OKButton");
         });
         Gui.Click(form, "ScreenCaptureConfigButton");
+        Assert.True(form.Enabled);
         Gui.OnModal(dialog =>
         {
             Gui.Get<RadioButton>(dialog, "BmpRadioButton").Checked = true;
             Gui.Click(dialog, "CancelButton");
         });
         Gui.Click(form, "ScreenCaptureConfigButton");
+        Assert.True(form.Enabled);
         Ok();
         Assert.Equal(EGGLIB_UI_GRP_TYPE.EGGLIB_UI_GRP_TYPE_PNG, config.ScreenCaptureFileType());
         Assert.Equal(7u, config.ScreenCapturePngOption());

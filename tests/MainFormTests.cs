@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using ui;
@@ -175,12 +176,25 @@ public unsafe class MainFormTests : IDisposable
         sbyte* a = stackalloc sbyte[2]; a[0] = (sbyte)'A'; a[1] = 0;
         sbyte* b = stackalloc sbyte[2]; b[0] = (sbyte)'B'; b[1] = 0;
         titles[0] = a; titles[1] = b; titles[2] = null;
+        main.SetDriveList(0, titles);
         main.SetDriveList(1, titles);
+        main.SelectDrive(0, 0);
         ToolStripComboBox list = Gui.Get<ToolStripComboBox>(main, "Drive2List");
         Assert.True(list.Enabled);
 
         list.SelectedIndex = 1;
         Assert.Equal(1, Gui.Get<object>(main, "Tool").GetType().GetField("Drive2Select").GetValue(Gui.Get<object>(main, "Tool")));
+
+        main.SwapDrive();
+        Application.DoEvents();
+        string[] order = { "Drive2Label", "Drive2Status", "Drive2List", "DriveSeparator", "Drive1Label", "Drive1Status", "Drive1List" };
+        ToolStrip tool = Gui.Get<ToolStrip>(main, "DriveTool");
+        Assert.Equal(order, tool.Items.Cast<ToolStripItem>().Select(i => i.Name).ToArray());
+        Assert.Same(tool, list.Control.Parent);
+        Assert.Equal(new object[] { "A", "B" }, list.Items.Cast<object>().ToArray());
+        Assert.Equal(1, list.SelectedIndex);
+        Assert.Equal(2, Gui.Get<ToolStripComboBox>(main, "Drive1List").Items.Count);
+        Assert.Equal(0, Gui.Get<ToolStripComboBox>(main, "Drive1List").SelectedIndex);
 
         main.SelectDrive(1, 2);
         Assert.Equal(-1, list.SelectedIndex);
