@@ -292,6 +292,8 @@ public unsafe class EnvConfigFormTests : IDisposable
         Assert.True(form.Enabled);
         Gui.OnModal(dialog =>
         {
+            Assert.True(Gui.Get<RadioButton>(dialog, "PngRadioButton").Checked);
+            Assert.Equal(7, Gui.Get<TrackBar>(dialog, "PngCmpLvTrackBar").Value);
             Gui.Get<RadioButton>(dialog, "BmpRadioButton").Checked = true;
             Gui.Click(dialog, "CancelButton");
         });
