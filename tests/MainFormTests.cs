@@ -74,6 +74,11 @@ public unsafe class MainFormTests : IDisposable
         rect = ViewRect();
         Assert.Equal(800, rect.right - rect.left);
         Assert.Equal(500, rect.bottom - rect.top);
+
+        main.DisableDrive();
+        Gui.Click(main, "FullScreenMenuItem");
+        Gui.Click(main, "WindowVGAMenuItem");
+        Assert.False(Gui.Get<ToolStrip>(main, "DriveTool").Visible);
     }
 
     [Fact]
