@@ -977,10 +977,10 @@ namespace ui
             this.Keyboard1LeftLabel.AutoSize = true;
             this.Keyboard1LeftLabel.Location = new System.Drawing.Point(20, 102);
             this.Keyboard1LeftLabel.Name = "Keyboard1LeftLabel";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
+            InitializeKeyboardComponents();
+            InitializeKeyboardJoypadComponents();
+            InitializeJoypadComponents();
+            InitializeMiscTenkeyComponents();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace ui
 		/// <summary>
 		/// Controllers two to four use identical coordinates, so change every page together.
 		/// </summary>
-		private void InitializeComponentPart4()
+		private void InitializeJoypadComponents()
 		{
             // 
             // Joypad1Button2SuccCheckBox

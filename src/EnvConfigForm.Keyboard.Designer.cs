@@ -9,7 +9,7 @@ namespace ui
 		/// <summary>
 		/// Every controller tab repeats the same coordinates, so edit all copies together.
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeKeyboardComponents()
 		{
 			this.Keyboard1LeftLabel.Size = new System.Drawing.Size(17, 12);
 			this.Keyboard1LeftLabel.TabIndex = 25;

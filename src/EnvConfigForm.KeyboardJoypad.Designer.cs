@@ -6,7 +6,7 @@ namespace ui {
         /// デザイナ サポートに必要なメソッドです。
         /// このメソッドの内容をコード エディタで変更しないでください。
         /// </summary>
-        private void InitializeComponentPart3() {
+        private void InitializeKeyboardJoypadComponents() {
             // Keyboard3Button3
             // 
             Keyboard3Button3.BackColor = System.Drawing.SystemColors.Control;

@@ -2,7 +2,7 @@ namespace ui
 {
 	public partial class EnvConfigForm : System.Windows.Forms.Form
 	{
-		void InitializeComponentPart5()
+		void InitializeMiscTenkeyComponents()
 		{
 			// 
 			// Joypad4ALabel
