@@ -496,11 +496,11 @@ namespace ui
 			SetStatusImage(EGGLIB_UI_STATUS_TYPE.Pause, EGGLIB_UI_STATUS.Inactive);
 			SetStatusImage(EGGLIB_UI_STATUS_TYPE.Caps, EGGLIB_UI_STATUS.Inactive);
 			SetStatusImage(EGGLIB_UI_STATUS_TYPE.Kana, EGGLIB_UI_STATUS.Inactive);
-			((Control)this).KeyDown+=new KeyEventHandler(KeyDown);
-			((Control)this).Move+=new EventHandler(Move);
-			((Control)this).ClientSizeChanged+=new EventHandler(ClientSizeChanged);
-			((Control)this).MouseMove+=new MouseEventHandler(MouseMove);
-			this.Click+=new EventHandler(this.MouseClick);
+			this.KeyDown+=new KeyEventHandler(MainForm_KeyDown);
+			this.Move+=new EventHandler(MainForm_Move);
+			this.ClientSizeChanged+=new EventHandler(MainForm_ClientSizeChanged);
+			this.MouseMove+=new MouseEventHandler(MainForm_MouseMove);
+			this.Click+=new EventHandler(this.MainForm_Click);
 			MouseCursor.Timer=new Timer();
 			MouseCursor.Timer.Tick+=new EventHandler(this.MouseTimer);
 			MouseCursor.Timer.Interval=1000;
@@ -509,7 +509,7 @@ namespace ui
 			Game.Width=640;
 			Game.Height=400;
 			Game.Ratio=1.0f;
-			Size(640, 400);
+			ResizeGameView(640, 400);
 		}
 		
 		public void PressPrintScreenKey()
@@ -559,13 +559,12 @@ namespace ui
 			Refresh();
 		}
 		
-		private void Size(int Width, int Height)
+		private void ResizeGameView(int width, int height)
 		{
 			// The client height stacks the menu, the game view and the status bar. For example 24
 			// + 400 + 22 = 446. The drive toolbar is not included.
-			int clientHeight = MainMenu.Height + (Height + MainStatus.Height);
-			Size clientSize = new Size(Width, clientHeight);
-			base.Size=SizeFromClientSize(clientSize);
+			int clientHeight = MainMenu.Height + (height + MainStatus.Height);
+			base.Size=SizeFromClientSize(new Size(width, clientHeight));
 		}
 		
 		private void ShowMouseCursor()
@@ -620,7 +619,7 @@ namespace ui
 			}
 		}
 		
-		private void KeyDown(object sender, KeyEventArgs e)
+		private void MainForm_KeyDown(object sender, KeyEventArgs e)
 		{
 			if(e.Alt)
 			{
@@ -672,7 +671,7 @@ namespace ui
 			e.SuppressKeyPress=true;
 		}
 		
-		private void MouseMove(object sender, MouseEventArgs e)
+		private void MainForm_MouseMove(object sender, MouseEventArgs e)
 		{
 			if(MouseCursor.Capture)
 			{
@@ -737,7 +736,7 @@ namespace ui
 		/// <summary>
 		/// Clicking the game area puts focus on DriveTool so keyboard shortcuts keep working.
 		/// </summary>
-		private void MouseClick(object sender, EventArgs e)
+		private void MainForm_Click(object sender, EventArgs e)
 		{
 			if(!DriveTool.Focused)
 			{
@@ -755,7 +754,7 @@ namespace ui
 			{
 				DriveTool.Focus();
 			}
-			this.KeyDown(sender, e);
+			MainForm_KeyDown(sender, e);
 		}
 		
 		private void _KeyUp(object sender, KeyEventArgs e)
@@ -1214,7 +1213,7 @@ namespace ui
 				Game.Width=width;
 				Game.Height=height;
 				// Window size scales with Game.Ratio. At 1.0, 640x400 stays 640x400.
-				Size((int)((double)Game.Ratio * width), (int)((double)Game.Ratio * height));
+				ResizeGameView((int)((double)Game.Ratio * width), (int)((double)Game.Ratio * height));
 				return true;
 			}
 			return false;
@@ -1341,11 +1340,11 @@ namespace ui
 			{
 				Window();
 			}
-			Size((int)((double)Game.Ratio * Game.Width), (int)((double)Game.Ratio * Game.Height));
+			ResizeGameView((int)((double)Game.Ratio * Game.Width), (int)((double)Game.Ratio * Game.Height));
 			UI.PostCommand(EGGLIB_UI_COMMAND.Window, (int)WindowType());
 		}
 		
-		private void Move(object sender, EventArgs e)
+		private void MainForm_Move(object sender, EventArgs e)
 		{
 			// Window() puts the form back here.
 			if(!IsFullScreen())
@@ -1354,7 +1353,7 @@ namespace ui
 			}
 		}
 		
-		private void ClientSizeChanged(object sender, EventArgs e)
+		private void MainForm_ClientSizeChanged(object sender, EventArgs e)
 		{
 			UI.PostCommand(EGGLIB_UI_COMMAND.GameViewMoved, 0);
 		}

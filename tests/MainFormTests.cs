@@ -272,20 +272,20 @@ public unsafe class MainFormTests : IDisposable
     [Fact]
     public void AltKeysRouteToTheirMenuActions()
     {
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Return));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Return));
         Assert.True(main.IsFullScreen());
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Return));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Return));
         Assert.Equal(EGGLIB_UI_MENU_WINDOW_TYPE.VGA, main.WindowType());
         Assert.False(main.IsFullScreen());
 
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.P));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.P));
         Assert.True(Item("PauseMenuItem").Checked);
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Back));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.Back));
         Assert.True(Item("MouseMenuItem").Checked);
         // Without Alt nothing happens.
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.P));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.P));
         Assert.True(Item("PauseMenuItem").Checked);
-        Gui.Call(main, "KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.E));
+        Gui.Call(main, "MainForm_KeyDown", main, new KeyEventArgs(Keys.Alt | Keys.E));
         Assert.Null(UI.Main);
     }
 }
