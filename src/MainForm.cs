@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 
 
 
@@ -128,10 +127,9 @@ namespace ui
 
 		private void DisposeComponents()
 		{
-			IContainer container = components;
-			if(container != null)
+			if(components != null)
 			{
-				container.Dispose();
+				components.Dispose();
 			}
 		}
 		
@@ -469,9 +467,7 @@ namespace ui
 		
 		private void Init()
 		{
-			Assembly assembly;
-			assembly=Assembly.GetExecutingAssembly();
-			UIResources=new ResourceManager("ui.ui", assembly);
+			UIResources=new ResourceManager("ui.ui", Assembly.GetExecutingAssembly());
 			this.MainMenu.MenuActivate+=new EventHandler(MainMenu_Active);
 			this.MainMenu.MenuDeactivate+=new EventHandler(MainMenu_Deactive);
 			InitMouseMenu();
@@ -514,11 +510,9 @@ namespace ui
 		
 		public void PressPrintScreenKey()
 		{
-			EnvConfigForm config;
-			config=Config;
-			if(config != null)
+			if(Config != null)
 			{
-				config.PressPrintScreenKey();
+				Config.PressPrintScreenKey();
 			}
 		}
 		
@@ -526,8 +520,7 @@ namespace ui
 		{
 			TopMost=true;
 			FormBorderStyle=FormBorderStyle.None;
-			Point origin = new Point(0, 0);
-			Location=origin;
+			Location=new Point(0, 0);
 			// The windowed size is saved before being replaced by the monitor size, because
 			// Window() restores it from here.
 			_Window.Size=base.Size;
@@ -606,10 +599,9 @@ namespace ui
 		{
 			if((FullScreenMenuItem.Checked && MouseCursor.Hiding==false))
 			{
-				int count = MouseCursor.HideCnt;
-				if(count != 0)
+				if(MouseCursor.HideCnt != 0)
 				{
-					MouseCursor.HideCnt=count - 1;
+					MouseCursor.HideCnt--;
 				}
 				if(MouseCursor.HideCnt==0)
 				{
@@ -867,31 +859,25 @@ namespace ui
 		
 		public void HideQuickMenu()
 		{
-			ToolStripMenuItem loadMenu;
-			ToolStripMenuItem saveMenu = QuickSaveMenuItem;
-			if(saveMenu != null)
+			if(QuickSaveMenuItem != null)
 			{
-				saveMenu.Visible=false;
+				QuickSaveMenuItem.Visible=false;
 			}
-			loadMenu=QuickLoadMenuItem;
-			if(loadMenu != null)
+			if(QuickLoadMenuItem != null)
 			{
-				loadMenu.Visible=false;
+				QuickLoadMenuItem.Visible=false;
 			}
 		}
 		
 		public void EnableQuickMenu(bool enable)
 		{
-			ToolStripMenuItem loadMenu;
-			ToolStripMenuItem saveMenu = QuickSaveMenuItem;
-			if(saveMenu != null)
+			if(QuickSaveMenuItem != null)
 			{
-				saveMenu.Visible=enable;
+				QuickSaveMenuItem.Visible=enable;
 			}
-			loadMenu=QuickLoadMenuItem;
-			if(loadMenu != null)
+			if(QuickLoadMenuItem != null)
 			{
-				loadMenu.Visible=enable;
+				QuickLoadMenuItem.Visible=enable;
 			}
 		}
 		
@@ -899,8 +885,7 @@ namespace ui
 		
 		private ToolStripMenuItem CreateQuickMenu(int index)
 		{
-			ToolStripMenuItem item;
-			item=new ToolStripMenuItem();
+			ToolStripMenuItem item = new ToolStripMenuItem();
 			item.DisplayStyle=ToolStripItemDisplayStyle.Text;
 			item.Text=string.Format("データ{0,2}", index);
 			// Placeholder timestamp shown until a slot holds data.
@@ -931,10 +916,9 @@ namespace ui
 		
 		public void EnableMouseMenu(bool enable)
 		{
-			ToolStripMenuItem mouseMenu = this.MouseMenuItem;
-			if(mouseMenu != null)
+			if(this.MouseMenuItem != null)
 			{
-				mouseMenu.Visible=enable;
+				this.MouseMenuItem.Visible=enable;
 				this.MouseMenuItem.Enabled=enable;
 			}
 		}
@@ -1122,7 +1106,7 @@ namespace ui
 		{
 			// Only indexes 0 to 2 are applied, matching the three images in DriveStatusImageList.
 			// Other values leave the icon unchanged.
-			if((int)status <= 2)
+			if(status <= EGGLIB_UI_DRIVESTATUS.Write)
 			{
 				switch(drive)
 				{
@@ -1246,7 +1230,7 @@ namespace ui
 		private void SetStatusImage(EGGLIB_UI_STATUS_TYPE type, EGGLIB_UI_STATUS status)
 		{
 			// StatusImageList holds two images (inactive and active), so only 0 and 1 are applied.
-			if((int)status <= 1)
+			if(status <= EGGLIB_UI_STATUS.Active)
 			{
 				switch(type)
 				{
@@ -1294,9 +1278,7 @@ namespace ui
 			// Clears the global reference to this form before posting the message to its own
 			// window.
 			UI.Main=null;
-			IntPtr handle;
-			handle=Handle;
-			Module1.PostMessageA((HWND__*)handle.ToPointer(), 18u, 0u, 0);
+			Module1.PostMessageA((HWND__*)Handle.ToPointer(), 18u, 0u, 0);
 		}
 		
 		private void FullScreenMenuItem_Click(object sender, EventArgs e)
