@@ -42,17 +42,15 @@ public partial class HotkeyButton : TextBox
         {
             UInt32 mod = 0;
             UInt32 key = (UInt32)_Hotkey;
-            mod = 0;
-            Keys modifiers = _Modifiers;
-            if ((modifiers & Keys.Shift) != 0)
+            if ((_Modifiers & Keys.Shift) != 0)
             {
                 mod = 1;
             }
-            if ((modifiers & Keys.Control) != 0)
+            if ((_Modifiers & Keys.Control) != 0)
             {
                 mod |= 2;
             }
-            if ((modifiers & Keys.Alt) != 0)
+            if ((_Modifiers & Keys.Alt) != 0)
             {
                 mod |= 4;
             }
@@ -62,26 +60,25 @@ public partial class HotkeyButton : TextBox
         }
         set
         {
-            // Inverse of the getter: only the low byte is the key and only bits 8-10 are read;
-            // 65536, 131072 and 262144 are Keys.Shift, Keys.Control and Keys.Alt. 833 gives Keys.A
-            // with Shift and Control.
+            // Inverse of the getter: only the low byte is the key and only bits 8-10 are read.
+            // 833 gives Keys.A with Shift and Control.
             _Hotkey = (Keys)(Byte)value;
             UInt32 mod = (Byte)(value >> 8);
-            UInt32 key = 0;
+            Keys modifiers = Keys.None;
 
             if ((mod & 1) != 0)
             {
-                key = 65536;
+                modifiers = Keys.Shift;
             }
             if ((mod & 2) != 0)
             {
-                key |= 131072;
+                modifiers |= Keys.Control;
             }
             if ((mod & 4) != 0)
             {
-                key |= 262144;
+                modifiers |= Keys.Alt;
             }
-            _Modifiers = (Keys)key;
+            _Modifiers = modifiers;
 
             Redraw();
         }
@@ -116,14 +113,13 @@ public partial class HotkeyButton : TextBox
     {
         if (_Modifiers == Keys.None)
         {
-            Keys key = _Hotkey;
-            if (key == Keys.None)
+            if (_Hotkey == Keys.None)
             {
                 this.Text = "なし";
             }
             else
             {
-                this.Text = Key(key);
+                this.Text = Key(_Hotkey);
             }
         }
         else
@@ -153,10 +149,9 @@ public partial class HotkeyButton : TextBox
             // Added even without a main key, e.g. "Ctrl + " while Ctrl is held.
             this.Text += " + ";
 
-            Keys key = _Hotkey;
-            if (key != Keys.None)
+            if (_Hotkey != Keys.None)
             {
-                this.Text += Key(key);
+                this.Text += Key(_Hotkey);
             }
         }
     }
@@ -168,7 +163,6 @@ public partial class HotkeyButton : TextBox
     /// <param name="e">KeyEventArgs</param>
     private void _KeyDown(object sender, KeyEventArgs e)
     {
-        Keys key;
         switch (e.KeyCode)
         {
             case Keys.Back:
@@ -177,9 +171,8 @@ public partial class HotkeyButton : TextBox
                 ResetHotkey();
                 break;
             default:
-                key = e.KeyCode;
-                _Hotkey = key;
-                switch (key)
+                _Hotkey = e.KeyCode;
+                switch (_Hotkey)
                 {
                     case Keys.ShiftKey:
                     case Keys.ControlKey:
