@@ -385,13 +385,11 @@ namespace ui
         /// <param name="KeyCode"></param>
         public void Tenkey(int KeyNum, uint KeyCode)
         {
-            uint[] _uiTmp = this._Tenkey;
-
             // Only the upper bound is checked. An index of 10 or more is ignored, so callers must
             // pass 0 to 9.
-            if (KeyNum < _uiTmp.Length)
+            if (KeyNum < this._Tenkey.Length)
             {
-                _uiTmp[KeyNum] = KeyCode;
+                this._Tenkey[KeyNum] = KeyCode;
             }
         }
 
@@ -402,13 +400,12 @@ namespace ui
         /// <returns></returns>
         public uint Tenkey(int KeyNum)
         {
-            uint[] _uiTmp = this._Tenkey;
             uint _uiRet;
 
             // Unknown key numbers of 10 or more read as 0, not as an error.
-            if (KeyNum < _uiTmp.Length)
+            if (KeyNum < this._Tenkey.Length)
             {
-                _uiRet = _uiTmp[KeyNum];
+                _uiRet = this._Tenkey[KeyNum];
             }
             else
             {
@@ -426,14 +423,12 @@ namespace ui
         /// <param name="AssignOpt1"></param>
         public void KeyboardAssignOption1(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, uint AssignOpt1)
         {
-            _KeyboardAssign[][] _k7Tmp = this._Keyboard.Assign;
-
             // The write is kept only when the pad is below 4 and the button below 12; otherwise it
             // is dropped silently. Writing through the array element changes the stored struct,
             // because an array element of struct type is a variable.
-            if ((JoypadNum < _k7Tmp.Length) && ((int)ButtonNum < _k7Tmp[JoypadNum].Length))
+            if ((JoypadNum < this._Keyboard.Assign.Length) && ((int)ButtonNum < this._Keyboard.Assign[JoypadNum].Length))
             {
-                _k7Tmp[JoypadNum][(int)ButtonNum].Option1 = AssignOpt1;
+                this._Keyboard.Assign[JoypadNum][(int)ButtonNum].Option1 = AssignOpt1;
             }
         }
 
@@ -447,12 +442,11 @@ namespace ui
         {
             // Unlike the setter, the pad number is not checked here, so JoypadNum must already be
             // 0 to 3. Only the button number falls back to 0.
-            _KeyboardAssign[] _k7Tmp = this._Keyboard.Assign[JoypadNum];
             uint _uiRet;
 
-            if ((int)ButtonNum < _k7Tmp.Length)
+            if ((int)ButtonNum < this._Keyboard.Assign[JoypadNum].Length)
             {
-                _uiRet = _k7Tmp[(int)ButtonNum].Option1;
+                _uiRet = this._Keyboard.Assign[JoypadNum][(int)ButtonNum].Option1;
             }
             else
             {
@@ -470,11 +464,9 @@ namespace ui
         /// <param name="AssignOpt2"></param>
         public void KeyboardAssignOption2(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, uint AssignOpt2)
         {
-            _KeyboardAssign[][] _k7Tmp = this._Keyboard.Assign;
-
-            if ((JoypadNum < _k7Tmp.Length) && ((int)ButtonNum < _k7Tmp[JoypadNum].Length))
+            if ((JoypadNum < this._Keyboard.Assign.Length) && ((int)ButtonNum < this._Keyboard.Assign[JoypadNum].Length))
             {
-                _k7Tmp[JoypadNum][(int)ButtonNum].Option2 = AssignOpt2;
+                this._Keyboard.Assign[JoypadNum][(int)ButtonNum].Option2 = AssignOpt2;
             }
         }
 
@@ -486,12 +478,11 @@ namespace ui
         /// <returns></returns>
         public uint KeyboardAssignOption2(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum)
         {
-            _KeyboardAssign[] _k7Tmp = this._Keyboard.Assign[JoypadNum];
             uint _uiRet;
 
-            if ((int)ButtonNum < _k7Tmp.Length)
+            if ((int)ButtonNum < this._Keyboard.Assign[JoypadNum].Length)
             {
-                _uiRet = _k7Tmp[(int)ButtonNum].Option2;
+                _uiRet = this._Keyboard.Assign[JoypadNum][(int)ButtonNum].Option2;
             }
             else
             {
@@ -509,11 +500,9 @@ namespace ui
         /// <param name="Enable"></param>
         public void KeyboardSucc(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, bool Enable)
         {
-            bool[][] _bTmp = this._Keyboard.Succ;
-
-            if ((JoypadNum < _bTmp.Length) && ((int)ButtonNum < _bTmp[JoypadNum].Length))
+            if ((JoypadNum < this._Keyboard.Succ.Length) && ((int)ButtonNum < this._Keyboard.Succ[JoypadNum].Length))
             {
-                _bTmp[JoypadNum][(int)ButtonNum] = Enable;
+                this._Keyboard.Succ[JoypadNum][(int)ButtonNum] = Enable;
             }
         }
 
@@ -525,16 +514,13 @@ namespace ui
         /// <returns></returns>
         public bool KeyboardSucc(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum)
         {
-            bool[][] _bTmp = this._Keyboard.Succ;
             bool _bRet;
 
             // The pad index is used unchecked, the same as in the assignment getters. An
             // out-of-range button reads as false.
-            bool[] _bTmp2 = _bTmp[JoypadNum];
-
-            if ((int)ButtonNum < _bTmp2.Length)
+            if ((int)ButtonNum < this._Keyboard.Succ[JoypadNum].Length)
             {
-                _bRet = _bTmp2[(int)ButtonNum];
+                _bRet = this._Keyboard.Succ[JoypadNum][(int)ButtonNum];
             }
             else
             {
@@ -606,13 +592,11 @@ namespace ui
         /// <param name="AssignOpt1"></param>
         public void JoypadAssignOption1(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, uint AssignOpt1)
         {
-            _JoypadAssign[][] _ujTmp = this._Joypad.Assign;
-
             // Same bounds rule as the keyboard setter: pad below 4, button below 12, otherwise
             // ignored.
-            if ((JoypadNum < _ujTmp.Length) && ((int)ButtonNum < _ujTmp[JoypadNum].Length))
+            if ((JoypadNum < this._Joypad.Assign.Length) && ((int)ButtonNum < this._Joypad.Assign[JoypadNum].Length))
             {
-                _ujTmp[JoypadNum][(int)ButtonNum].Option1 = AssignOpt1;
+                this._Joypad.Assign[JoypadNum][(int)ButtonNum].Option1 = AssignOpt1;
             }
         }
 
@@ -625,12 +609,11 @@ namespace ui
         public uint JoypadAssignOption1(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum)
         {
             // The pad index is not checked. Only the button index falls back to 0.
-            _JoypadAssign[] _ujTmp = this._Joypad.Assign[JoypadNum];
             uint _uiRet;
 
-            if ((int)ButtonNum < _ujTmp.Length)
+            if ((int)ButtonNum < this._Joypad.Assign[JoypadNum].Length)
             {
-                _uiRet = _ujTmp[(int)ButtonNum].Option1;
+                _uiRet = this._Joypad.Assign[JoypadNum][(int)ButtonNum].Option1;
             }
             else
             {
@@ -648,11 +631,9 @@ namespace ui
         /// <param name="AssignOpt2"></param>
         public void JoypadAssignOption2(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, uint AssignOpt2)
         {
-            _JoypadAssign[][] _ujTmp = this._Joypad.Assign;
-
-            if ((JoypadNum < _ujTmp.Length) && ((int)ButtonNum < _ujTmp[JoypadNum].Length))
+            if ((JoypadNum < this._Joypad.Assign.Length) && ((int)ButtonNum < this._Joypad.Assign[JoypadNum].Length))
             {
-                _ujTmp[JoypadNum][(int)ButtonNum].Option2 = AssignOpt2;
+                this._Joypad.Assign[JoypadNum][(int)ButtonNum].Option2 = AssignOpt2;
             }
         }
 
@@ -664,12 +645,11 @@ namespace ui
         /// <returns></returns>
         public uint JoypadAssignOption2(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum)
         {
-            _JoypadAssign[] _ujTmp = this._Joypad.Assign[JoypadNum];
             uint _uiRet;
 
-            if ((int)ButtonNum < _ujTmp.Length)
+            if ((int)ButtonNum < this._Joypad.Assign[JoypadNum].Length)
             {
-                _uiRet = _ujTmp[(int)ButtonNum].Option2;
+                _uiRet = this._Joypad.Assign[JoypadNum][(int)ButtonNum].Option2;
             }
             else
             {
@@ -687,11 +667,9 @@ namespace ui
         /// <param name="Enable"></param>
         public void JoypadSucc(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum, bool Enable)
         {
-            bool[][] _bTmp = this._Joypad.Succ;
-
-            if ((JoypadNum < _bTmp.Length) && ((int)ButtonNum < _bTmp[JoypadNum].Length))
+            if ((JoypadNum < this._Joypad.Succ.Length) && ((int)ButtonNum < this._Joypad.Succ[JoypadNum].Length))
             {
-                _bTmp[JoypadNum][(int)ButtonNum] = Enable;
+                this._Joypad.Succ[JoypadNum][(int)ButtonNum] = Enable;
             }
         }
 
@@ -703,15 +681,12 @@ namespace ui
         /// <returns></returns>
         public bool JoypadSucc(int JoypadNum, EGGLIB_UI_JOYPAD_BUTTON ButtonNum)
         {
-            bool[][] _bTmp = this._Joypad.Succ;
             bool _bRet;
 
             // The pad index is used unchecked. An out-of-range button reads as false.
-            bool[] _bTmp2 = _bTmp[JoypadNum];
-
-            if ((int)ButtonNum < _bTmp2.Length)
+            if ((int)ButtonNum < this._Joypad.Succ[JoypadNum].Length)
             {
-                _bRet = _bTmp2[(int)ButtonNum];
+                _bRet = this._Joypad.Succ[JoypadNum][(int)ButtonNum];
             }
             else
             {
@@ -1039,20 +1014,9 @@ namespace ui
         /// <param name="Enable"></param>
         public void SetSoundSourceBeep(bool Enable)
         {
-            int _iEnable;
-
             // Inverted on purpose. Enable true stores DisableBeep false, and Enable false stores
             // DisableBeep true.
-            if (Enable)
-            {
-                _iEnable = 0;
-            }
-            else
-            {
-                _iEnable = 1;
-            }
-
-            this.Sound.Source.DisableBeep = (_iEnable != 0);
+            this.Sound.Source.DisableBeep = !Enable;
         }
 
         /// <summary>
