@@ -124,10 +124,7 @@ public class EditSFCommentForm : Form
         this.Item = item;
 
         // Replaces the designer label text; num "3" gives "No.3 のコメントを入力してください".
-        string str = "No.";
-        str += num;
-        str += " のコメントを入力してください";
-        this.CommentLabel.Text = str;
+        this.CommentLabel.Text = "No." + num + " のコメントを入力してください";
         this.CommentTextBox.Text = item.Text;
     }
 

@@ -28,23 +28,21 @@ namespace ui
 
         public SFManagerForm()
         {
+            // The flag separates success from an exception. If InitializeComponent or Init
+            // throws, the partly built form is disposed before the exception leaves the
+            // constructor.
+            bool _blSuccess = false;
+            try
             {
-                // The flag separates success from an exception. If InitializeComponent or Init
-                // throws, the partly built form is disposed before the exception leaves the
-                // constructor.
-                bool _blSuccess = false;
-                try
+                this.InitializeComponent();
+                this.Init();
+                _blSuccess = true;
+            }
+            finally
+            {
+                if (!_blSuccess)
                 {
-                    this.InitializeComponent();
-                    this.Init();
-                    _blSuccess = true;
-                }
-                finally
-                {
-                    if (!_blSuccess)
-                    {
-                        base.Dispose(true);
-                    }
+                    base.Dispose(true);
                 }
             }
         }
@@ -57,7 +55,7 @@ namespace ui
                 // component container throws.
                 try
                 {
-                    this.Dispose_();
+                    this.DisposeComponents();
                 }
                 finally
                 {
@@ -70,7 +68,7 @@ namespace ui
             }
         }
 
-        private void Dispose_()
+        private void DisposeComponents()
         {
             // The null-conditional call covers the case where the container was never created.
             this.components?.Dispose();
